@@ -21,26 +21,26 @@ public partial class TiltWeapon : MonoBehaviour
         if (on)
         {
             // Mouse X 0.5 with tiltAngle 5 gives -2.5 degrees yaw and roll.
-            float num = (0f - Input.GetAxis("Mouse X")) * tiltAngle;
-            Quaternion quaternion = Quaternion.Euler(0f, num, num);
+            float tiltX = (0f - Input.GetAxis("Mouse X")) * tiltAngle;
+            Quaternion target = Quaternion.Euler(0f, tiltX, tiltX);
             // Moves deltaTime*smooth of the way per frame, about 0.067 at 60 fps.
-            this.transform.localRotation = Quaternion.Slerp(this.transform.localRotation, quaternion, Time.deltaTime * smooth);
+            this.transform.localRotation = Quaternion.Slerp(this.transform.localRotation, target, Time.deltaTime * smooth);
         }
         else
         {
-            Quaternion quaternion2 = Quaternion.Euler(0f, 0f, 0f);
-            this.transform.localRotation = Quaternion.Slerp(this.transform.localRotation, quaternion2, Time.deltaTime * smooth);
+            Quaternion rest = Quaternion.Euler(0f, 0f, 0f);
+            this.transform.localRotation = Quaternion.Slerp(this.transform.localRotation, rest, Time.deltaTime * smooth);
         }
         if (on)
         {
-            float y = Input.GetAxis("Mouse Y") * tiltAngle;
-            Quaternion quaternion3 = Quaternion.Euler(y, 0f, 0f);
-            this.transform.localRotation = Quaternion.Slerp(this.transform.localRotation, quaternion3, Time.deltaTime * smooth);
+            float tiltY = Input.GetAxis("Mouse Y") * tiltAngle;
+            Quaternion target = Quaternion.Euler(tiltY, 0f, 0f);
+            this.transform.localRotation = Quaternion.Slerp(this.transform.localRotation, target, Time.deltaTime * smooth);
         }
         else
         {
-            Quaternion quaternion4 = Quaternion.Euler(0f, 0f, 0f);
-            this.transform.localRotation = Quaternion.Slerp(this.transform.localRotation, quaternion4, Time.deltaTime * smooth);
+            Quaternion rest = Quaternion.Euler(0f, 0f, 0f);
+            this.transform.localRotation = Quaternion.Slerp(this.transform.localRotation, rest, Time.deltaTime * smooth);
         }
     }
 }

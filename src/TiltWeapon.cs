@@ -21,7 +21,7 @@ public partial class TiltWeapon : MonoBehaviour
         if (on)
         {
             // Mouse X 0.5 with tiltAngle 5 gives -2.5 degrees yaw and roll.
-            float tiltX = (0f - Input.GetAxis("Mouse X")) * tiltAngle;
+            float tiltX = -Input.GetAxis("Mouse X") * tiltAngle;
             Quaternion target = Quaternion.Euler(0f, tiltX, tiltX);
             // Moves deltaTime*smooth of the way per frame, about 0.067 at 60 fps.
             this.transform.localRotation = Quaternion.Slerp(this.transform.localRotation, target, Time.deltaTime * smooth);
